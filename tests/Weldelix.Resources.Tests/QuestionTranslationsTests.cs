@@ -1,0 +1,26 @@
+using System.Linq;
+using System.Reflection;
+using Xunit;
+
+namespace Weldelix.Resources.Tests {
+    using Weldelix.Resources.QuestionTranslations;
+
+    public class QuestionTranslationsTests {
+        [Fact]
+        public void EveryPropertyOfTheSevenPartsReturnsItsText() {
+            PropertyInfo[] properties = typeof(QuestionTranslations).GetProperties(BindingFlags.Public | BindingFlags.Static);
+            Assert.Equal(1918, properties.Count(p => p.PropertyType == typeof(string)));
+            foreach (PropertyInfo property in properties) {
+                if (property.PropertyType == typeof(string)) {
+                    Assert.True(property.GetValue(null) != null, property.Name);
+                }
+            }
+            Assert.Equal("a", QuestionTranslations._a);
+            Assert.Equal("ABUSEd ", QuestionTranslations._ABUSEd);
+            Assert.Equal("return", QuestionTranslations._return);
+            Assert.Equal("Haven't", QuestionTranslations.have_t);
+            Assert.Equal("Did you steal", QuestionTranslations.DidYouSteal);
+            Assert.Equal("DIDN'T", QuestionTranslations.DIDNT1);
+        }
+    }
+}
