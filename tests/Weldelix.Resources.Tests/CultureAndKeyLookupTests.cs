@@ -1,6 +1,9 @@
 using System.Globalization;
 using Xunit;
 
+// These tests change the classes' shared static Culture, so no two tests run at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Weldelix.Resources.Tests {
     using Weldelix.Resources.QuestionTranslations;
     using Weldelix.Resources.UITranslations;

@@ -8,12 +8,11 @@ namespace Weldelix.Resources.Tests {
     public class QuestionTranslationsTests {
         [Fact]
         public void EveryPropertyOfTheSevenPartsReturnsItsText() {
-            PropertyInfo[] properties = typeof(QuestionTranslations).GetProperties(BindingFlags.Public | BindingFlags.Static);
-            Assert.Equal(1918, properties.Count(p => p.PropertyType == typeof(string)));
-            foreach (PropertyInfo property in properties) {
-                if (property.PropertyType == typeof(string)) {
-                    Assert.True(property.GetValue(null) != null, property.Name);
-                }
+            PropertyInfo[] texts = typeof(QuestionTranslations).GetProperties(BindingFlags.Public | BindingFlags.Static)
+                .Where(p => p.PropertyType == typeof(string)).ToArray();
+            Assert.Equal(1918, texts.Length);
+            foreach (PropertyInfo property in texts) {
+                Assert.True(property.GetValue(null) != null, property.Name);
             }
             Assert.Equal("a", QuestionTranslations._a);
             Assert.Equal("ABUSEd ", QuestionTranslations._ABUSEd);

@@ -1,9 +1,6 @@
 using System.Reflection;
 using Xunit;
 
-// The Culture tests change the classes' shared static Culture, so no two tests run at once.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Weldelix.Resources.Tests {
     using Weldelix.Resources.UITranslations;
 
