@@ -6,7 +6,7 @@ namespace Weldelix.Resources.Tests {
 
     public class UITranslationsTests {
         [Fact]
-        public void EveryPropertyReturnsTheTextItsSummaryGives() {
+        public void EveryPropertyReturnsItsText() {
             foreach (PropertyInfo property in typeof(UITranslations).GetProperties(BindingFlags.Public | BindingFlags.Static)) {
                 if (property.PropertyType == typeof(string)) {
                     Assert.True(property.GetValue(null) != null, property.Name);
